@@ -1,0 +1,11 @@
+// Stand-in for ProduireCore's script engine: it prints the script and runs none of it.
+namespace Produire
+{
+public class ScriptEngine
+{
+public void Run(string[] a)
+{
+System.Console.Write(System.IO.File.ReadAllText(a[0]));
+}
+}
+}
