@@ -19,7 +19,7 @@ if(!(list.ContainsKey(str)))
 	{
 	// A missing resource or unloadable bytes is swallowed, so the lookup below returns null and
 	// the load fails normally.
-	System.Reflection.Assembly z = System.Reflection.Assembly.Load((byte[])rm.GetObject(str));
+	System.Reflection.Assembly z = System.Reflection.Assembly.Load((byte[])rm.GetObject(new System.Reflection.AssemblyName(str).Name));
 	list[z.FullName] = z;
 	}catch{}
 	}
