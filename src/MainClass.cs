@@ -11,20 +11,20 @@ private static Dictionary<String,System.Reflection.Assembly> list =
 private static System.Resources.ResourceManager rm =
 	new System.Resources.ResourceManager("FIFO", typeof(MainClass).Assembly);
 
-private static System.Reflection.Assembly Resolve(Object a , ResolveEventArgs b)
+private static System.Reflection.Assembly Resolve(Object sender , ResolveEventArgs args)
 {
-String str = b.Name;
-if(!(list.ContainsKey(str)))
+String name = args.Name;
+if(!(list.ContainsKey(name)))
 	{try
 	{
 	// A missing resource or unloadable bytes is swallowed, so the lookup below returns null and
 	// the load fails normally.
-	System.Reflection.Assembly z = System.Reflection.Assembly.Load((byte[])rm.GetObject(new System.Reflection.AssemblyName(str).Name));
-	list[z.FullName] = z;
+	System.Reflection.Assembly assembly = System.Reflection.Assembly.Load((byte[])rm.GetObject(new System.Reflection.AssemblyName(name).Name));
+	list[assembly.FullName] = assembly;
 	}catch{}
 	}
 System.Reflection.Assembly found;
-list.TryGetValue(str, out found);
+list.TryGetValue(name, out found);
 return found;
 }
 
@@ -33,12 +33,12 @@ static MainClass()
 // Hooked before the preloads so later requests for libraries are served from resources.
 AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(Resolve);
 
-System.Reflection.Assembly z = System.Reflection.Assembly.Load((byte[])rm.GetObject("utopiatHost"));
-list[z.FullName] = z;
-z = System.Reflection.Assembly.Load((byte[])rm.GetObject("utopiatControl"));
-list[z.FullName] = z;
-z = System.Reflection.Assembly.Load((byte[])rm.GetObject("ProduireCore"));
-list[z.FullName] = z;
+System.Reflection.Assembly assembly = System.Reflection.Assembly.Load((byte[])rm.GetObject("utopiatHost"));
+list[assembly.FullName] = assembly;
+assembly = System.Reflection.Assembly.Load((byte[])rm.GetObject("utopiatControl"));
+list[assembly.FullName] = assembly;
+assembly = System.Reflection.Assembly.Load((byte[])rm.GetObject("ProduireCore"));
+list[assembly.FullName] = assembly;
 }
 
 /// <summary>
