@@ -5,7 +5,7 @@ using System.Collections.Generic;
 internal partial class MainClass
 {
 private static ScriptEngine sr;
-private static Dictionary<String,System.Reflection.Assembly> list =
+private static Dictionary<String,System.Reflection.Assembly> loaded =
 	new Dictionary<String,System.Reflection.Assembly>();
 
 private static System.Resources.ResourceManager rm =
@@ -14,17 +14,17 @@ private static System.Resources.ResourceManager rm =
 private static System.Reflection.Assembly Resolve(Object sender , ResolveEventArgs args)
 {
 String name = args.Name;
-if(!(list.ContainsKey(name)))
+if(!(loaded.ContainsKey(name)))
 	{try
 	{
 	// A missing resource or unloadable bytes is swallowed, so the lookup below returns null and
 	// the load fails normally.
 	System.Reflection.Assembly assembly = System.Reflection.Assembly.Load((byte[])rm.GetObject(new System.Reflection.AssemblyName(name).Name));
-	list[assembly.FullName] = assembly;
+	loaded[assembly.FullName] = assembly;
 	}catch{}
 	}
 System.Reflection.Assembly found;
-list.TryGetValue(name, out found);
+loaded.TryGetValue(name, out found);
 return found;
 }
 
@@ -34,11 +34,11 @@ static MainClass()
 AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(Resolve);
 
 System.Reflection.Assembly assembly = System.Reflection.Assembly.Load((byte[])rm.GetObject("utopiatHost"));
-list[assembly.FullName] = assembly;
+loaded[assembly.FullName] = assembly;
 assembly = System.Reflection.Assembly.Load((byte[])rm.GetObject("utopiatControl"));
-list[assembly.FullName] = assembly;
+loaded[assembly.FullName] = assembly;
 assembly = System.Reflection.Assembly.Load((byte[])rm.GetObject("ProduireCore"));
-list[assembly.FullName] = assembly;
+loaded[assembly.FullName] = assembly;
 }
 
 /// <summary>
