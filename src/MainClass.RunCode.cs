@@ -2,9 +2,9 @@ using Produire;
 
 internal partial class MainClass
 {
-private void RunCode(string[] a)
+private void RunCode(string[] args)
 {
 sr = new ScriptEngine();
-sr.Run(a);
+sr.Run(args);
 }
 }

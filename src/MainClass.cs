@@ -45,12 +45,11 @@ loaded[assembly.FullName] = assembly;
 /// Windows Forms needs a single-threaded apartment.
 /// </summary>
 [STAThread]
-public static void Main(string[] a)
+public static void Main(string[] args)
 {
 System.Windows.Forms.Application.EnableVisualStyles();
 System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 
-MainClass m = new MainClass();
-m.RunCode(a);
+new MainClass().RunCode(args);
 }
 }

@@ -3,9 +3,9 @@ namespace Produire
 {
 public class ScriptEngine
 {
-public void Run(string[] a)
+public void Run(string[] args)
 {
-System.Console.Write(System.IO.File.ReadAllText(a[0]));
+System.Console.Write(System.IO.File.ReadAllText(args[0]));
 }
 }
 }
