@@ -4,7 +4,7 @@ internal partial class MainClass
 {
 private void RunCode(string[] args)
 {
-sr = new ScriptEngine();
-sr.Run(args);
+engine = new ScriptEngine();
+engine.Run(args);
 }
 }

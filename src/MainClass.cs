@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 internal partial class MainClass
 {
-private static ScriptEngine sr;
+private static ScriptEngine engine;
 private static Dictionary<String,System.Reflection.Assembly> loaded =
 	new Dictionary<String,System.Reflection.Assembly>();
 
